@@ -1,4 +1,4 @@
-using CSkin;
+using CCWin;
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
@@ -43,6 +43,7 @@ namespace MnB_Translater_Helper
             _extractorName = extractorName;
         }
     }
+    public delegate void ExtractEventHandler(ExtractEventArgs e);
     /// <summary>
     /// Runs one strategy over one mod file, merges in matching entries from the existing English
     /// language file, and keeps the result for SaveToFile.
