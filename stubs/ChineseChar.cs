@@ -20,9 +20,7 @@ namespace Microsoft.International.Converters.PinYinConverter
         public ChineseChar(char ch)
         {
             string s = ch.ToString();
-            string t;
-            lock (toPinyin)
-                t = toPinyin.Transliterate(s);
+            string t = toPinyin.Transliterate(s);
             if (t == s || !Regex.IsMatch(t, @"^\p{L}+[1-4]?$"))
                 throw new NotSupportedException("不是汉字：" + ch);
             if (!char.IsDigit(t[t.Length - 1]))
