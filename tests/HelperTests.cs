@@ -7,11 +7,12 @@ using HelperForm = MnB_Translater_Helper.frmMain;
 
 public class HelperTests
 {
-    // Two records a file, as the game writes them, with CRLF line ends.
+    // Two records a file, as the game writes them, with CRLF line ends; menus.txt has LF ones and
+    // each option on its own indented line.
     static readonly Dictionary<string, string> ModuleFiles = new Dictionary<string, string>
     {
         ["conversation.txt"] = "dialogsfile version 2\r\n2\r\ndlga_start:close_window 69631 0  1 31 2 -1224979098644774912 1  Hello_there  100  0 NO_VOICEOVER \r\ndlga_start:close_window 69631 0  1 31 2 -1224979098644774912 1  Hello_there  100  0 NO_VOICEOVER \r\n",
-        ["menus.txt"] = "menusfile version 1\r\n 2\r\nmenu_town 0 You_are_in_{s1}. none 0 2\r\n mno_walk  0  Walk_around  0  Town_gate  mno_leave  0  Leave  0  . \r\nmenu_castle 0 A_castle. none 0 0\r\n",
+        ["menus.txt"] = "menusfile version 1\n 2\nmenu_town 0 You_are_in_{s1}. none 0 2\n mno_walk  0  Walk_around  0  Town_gate\n mno_leave  0  Leave  0  .\nmenu_castle 0 A_castle. none 0 0\n",
         ["strings.txt"] = "stringsfile version 1\r\n2\r\nstr_no_string NO_STRING\r\nstr_hello Hello_{s0}\r\n",
         ["item_kinds1.txt"] = "itemsfile version 3\r\n2\r\n itm_sword Sword Sword 1 sword_mesh 0  4718592 0\r\n itm_shield Shield Shield 1 shield_mesh 0  4718592 0\r\n",
         ["parties.txt"] = "partiesfile version 1\r\n3\r\n 1 0 0 p_main_party Main_Party 256 0 0\r\n 1 1 1 p_town_1 Sargoth 2560 0 0\r\n 1 1 1 p_town_1 Sargoth 2560 0 0\r\n",
@@ -70,10 +71,11 @@ public class HelperTests
         var (form, folder) = Open();
         File.WriteAllText(Path.Combine(folder, "strings.txt"), ModuleFiles["strings.txt"]);
         Directory.CreateDirectory(Path.Combine(folder, "languages", "en"));
-        File.WriteAllText(Path.Combine(folder, "languages", "en", "game_strings.csv"), "str_hello|Hi_{s0}\n");
+        File.WriteAllText(Path.Combine(folder, "languages", "en", "game_strings.csv"), "str_hello|Hi_{s0}\r\n");
         FormHelper.Click(form, "btnExtract");
         FormHelper.Click(form, "btnSave");
         Assert.Equal(new[] { "str_no_string|NO STRING", "str_hello|Hi {s0}" }, Saved(folder, "game_strings"));
+        Assert.DoesNotContain("\r" + System.Environment.NewLine, File.ReadAllText(Path.Combine(folder, "languages", "cns", "game_strings.csv")));
     }
 
     [Fact]

@@ -15,9 +15,10 @@ namespace MnB_Translater_Helper
             // Starts each mno_/menu_ id on a new line. The single character before the id is
             // replaced, e.g. " menu_a" becomes "\r\nmenu_a".
             content = new Regex("[^_](mno_|menu_)").Replace(content, "\r\n$1");
-            // Joins a line to the next when the next is indented, so each record sits on one line.
-            // The regex below has no Singleline option.
-            content = new Regex("\\n\\s+").Replace(content, "");
+            // Joins a line to the next when the next is indented with spaces or tabs, so each record
+            // sits on one line; the line breaks added above stay. The regex below has no Singleline
+            // option.
+            content = new Regex("\\n[ \\t]+").Replace(content, "");
             MatchCollection ms = new Regex(reg).Matches(content);
             string k;
             string v;

@@ -93,8 +93,8 @@ namespace MnB_Translater_Helper
             if (File.Exists(enFile))
             {
                 content = File.ReadAllText(enFile, Encoding.Default);
-                // One match per "key|value" line; the value stops at the line break.
-                List<Key_Value> l2 = extractor.Extract("(\\S+)\\|([^\\n]+)", content);
+                // One match per "key|value" line; the value stops at the line break, "\r\n" or "\n".
+                List<Key_Value> l2 = extractor.Extract("(\\S+)\\|([^\\r\\n]+)", content);
                 //替换相同的
                 for (int i = 0; i < l.Count; i++)
                 {
