@@ -24,7 +24,6 @@ namespace MnB_Translater_Helper
             return new List<LanguageFileExtractor>
             {
                 Row("dialogs", "conversation.txt", @"\b(dlga_\S+)\s+-?\d+\s+-?\d+\s+(?:-?\d+\s+)*(\S+)", new DialogsExtractorStrategy()),
-                // No \b: the strategy may join an indented item line straight onto the digits before it.
                 Row("game_menus", "menus.txt", @"((?:menu|mno)_\S+)\s+(?:-?\d+\s+)+(\S+)\s+(?:-?\d+\s+)*(\S+)", new GameMenuExtractStrategy()),
                 Row("game_strings", "strings.txt", @"\b(str_\S+)\s+(\S+)", new GameStringsExtractStrategy()),
                 Row("item_kinds", "item_kinds1.txt", @"\b(itm_\S+)\s+(\S+)\s+\S+\s+\d+\s", new ItemKindsExtractStrategy()),
