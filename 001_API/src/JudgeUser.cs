@@ -10,8 +10,6 @@ namespace 调用百度API翻译
     {
         public void Createnewtxt()
         {
-            frmMain From1 = new frmMain();
-
             // The marker file's presence is the only first-run test, and its content is never
             // read. Renaming the file shows the network reminder again on the next start.
             if (File.Exists("Judge2_0_1.XML"))

@@ -14,9 +14,6 @@ namespace 调用百度API翻译
             cboTo.SelectedIndex = 0;
         }
 
-        /// <summary>
-        /// Createnewtxt creates a frmMain itself, so it runs here and not in the constructor.
-        /// </summary>
         private void frmMain_Load(object sender, EventArgs e)
         {
             new JudgeUser().Createnewtxt();
