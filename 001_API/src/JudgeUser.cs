@@ -8,7 +8,7 @@ namespace 调用百度API翻译
 {
     class JudgeUser
     {
-        public void Createnewtxt()
+        public void CheckFirstRun()
         {
             // The marker file's presence is the only first-run test, and its content is never
             // read. Renaming the file shows the network reminder again on the next start.
@@ -40,7 +40,7 @@ namespace 调用百度API翻译
             xmlElem3.InnerText = "2.0.1";
             xmlElem2.AppendChild(xmlElem3);
             // The relative path resolves against the working directory. It must match the name
-            // that Createnewtxt checks.
+            // that CheckFirstRun checks.
             xmlDoc.Save("Judge2_0_1.XML");
         }
     }

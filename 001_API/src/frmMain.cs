@@ -16,7 +16,7 @@ namespace 调用百度API翻译
 
         private void frmMain_Load(object sender, EventArgs e)
         {
-            new JudgeUser().Createnewtxt();
+            new JudgeUser().CheckFirstRun();
         }
 
         private void btnTranslate_Click(object sender, EventArgs e)
