@@ -81,9 +81,8 @@ namespace MnB_Translater_Helper
             OnExtractStart.Invoke(new ExtractEventArgs(Name));
             if (!File.Exists(srcFile))
                 throw new Exception("文件：“" + srcFile + "”不存在！");
-            List<Key_Value> l = new List<Key_Value>();
             string content = File.ReadAllText(srcFile, Encoding.Default);
-            l = extractor.Extract(reg, content);
+            List<Key_Value> l = extractor.Extract(reg, content);
             // Dic is the same list as l, so the English replacements below also reach what
             // SaveToFile writes.
             Dic = l;
